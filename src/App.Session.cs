@@ -1,0 +1,92 @@
+/*
+ * Holds the mutable state of one lead-gathering run in a single object. The constructor fills
+ * every field with a starting value, so no string or list begins as null. SetData later swaps in
+ * new result and log lists and stamps the time of that change.
+ */
+using System;
+using System.Collections.Generic;
+
+namespace Obsalin
+{
+    #region App.Session
+
+    public class AppSession
+    {
+        public string Code { get; set; }
+        public string Name { get; set; }
+
+        public string LastProcess { get; set; }
+
+        public string SearchKeyword { get; set; }
+        public string Category { get; set; }
+
+        public int TargetLimit { get; set; }
+        public bool IsDebug { get; set; }
+        public bool IsLoadImage { get; set; }
+        public int Page { get; set; }
+        public int ScrollKe { get; set; }
+        public bool IsProcessing { get; set; }
+        public bool IsStopScroll { get; set; }
+
+        public AppSettings Cfg { get; set; }
+
+        public List<LeadTarget> Targets { get; set; }
+        public List<Lead> Results { get; set; }
+        public List<Log> Logs { get; set; }
+
+        public List<string> ListIds { get; set; }
+        public List<string> ListIdsStr { get; set; }
+
+        public int JmlInsert { get; set; }
+        public int JmlUpdate { get; set; }
+        public int JmlIgnored { get; set; }
+
+        public DateTime LastUpdate { get; set; }
+
+        /// <summary>
+        /// Counting starts from 1 for Page and ScrollKe, and TargetLimit defaults to 10. Only Cfg
+        /// is taken from the caller.
+        /// </summary>
+        public AppSession(string code, string name, AppSettings cfg)
+        {
+            Code = code;
+            Name = name;
+            LastProcess = "";
+            SearchKeyword = "";
+            Category = "";
+            TargetLimit = 10;
+            IsDebug = false;
+            IsLoadImage = false;
+            Page = 1;
+            ScrollKe = 1;
+            IsProcessing = false;
+            IsStopScroll = false;
+            Cfg = cfg;
+            Targets = new List<LeadTarget>();
+            Results = new List<Lead>();
+            Logs = new List<Log>();
+            ListIds = new List<string>();
+            ListIdsStr = new List<string>();
+            // The insert, update and ignored counters start at zero, and nothing in this class
+            // changes them afterwards.
+            JmlInsert = 0;
+            JmlUpdate = 0;
+            JmlIgnored = 0;
+            LastUpdate = DateTime.UtcNow;
+        }
+
+        /// <summary>
+        /// Stores the given lists by reference, so later changes made through the caller's lists
+        /// show up here too. A null argument is stored as it is. LastUpdate is refreshed on every
+        /// call.
+        /// </summary>
+        public void SetData(List<Lead> results, List<Log> logs)
+        {
+            Results = results;
+            Logs = logs;
+            LastUpdate = DateTime.UtcNow;
+        }
+    }
+
+    #endregion
+}
